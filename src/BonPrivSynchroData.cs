@@ -1,11 +1,9 @@
-using _taltaTiaUtil.Logging;
 
 namespace _zalvaNo
 {
     using System.Runtime.Serialization;
 
     using _taltaTiaUtil;
-    using _taltaTiaUtil.Enum;
 
     /// <summary>
     /// Property names form the wire contract; renaming one breaks synchronisation with existing

@@ -10,7 +10,6 @@ namespace _zalvaNo
 	using System.ComponentModel;
 	using System;
 	using System.Runtime.Serialization;
-	using _taltaTia;
 		
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Orcamento")]
 	[DataContract]

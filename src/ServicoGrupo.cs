@@ -65,7 +65,6 @@ namespace _zalvaNo {
         /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sgr_CodigoEmpresaLoja", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [DataMember(Order = 1)]
         public int sgr_CodigoEmpresaLoja {
             get {
@@ -91,7 +90,6 @@ namespace _zalvaNo {
         /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sgr_Codigo", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [DataMember(Order = 2)]
         public int sgr_Codigo {
             get {
@@ -111,7 +109,6 @@ namespace _zalvaNo {
         /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sgr_Nome", DbType="NVarChar(100) NOT NULL", CanBeNull=false)]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [DataMember(Order = 3)]
         public string sgr_Nome {
             get {
@@ -132,7 +129,6 @@ namespace _zalvaNo {
         /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sgr_Ativo", DbType="Char(1) NOT NULL")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [DataMember(Order = 4)]
         public char sgr_Ativo {
             get {
@@ -149,7 +145,6 @@ namespace _zalvaNo {
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sgr_ImprimeServicoGrupoImpressoraTicketCliente", DbType="Char(1)")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [DataMember(Order = 5)]
         public System.Nullable<char> sgr_ImprimeServicoGrupoImpressoraTicketCliente {
             get {
@@ -168,7 +163,6 @@ namespace _zalvaNo {
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sgr_DiaSemanaPrazoEntrega", DbType="Char(1)")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [DataMember(Order = 6)]
         public System.Nullable<char> sgr_DiaSemanaPrazoEntrega {
             get {
@@ -185,7 +179,6 @@ namespace _zalvaNo {
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sgr_DiasPrazoEntrega", DbType="Int")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [DataMember(Order = 7)]
         public System.Nullable<int> sgr_DiasPrazoEntrega {
             get {
@@ -202,7 +195,6 @@ namespace _zalvaNo {
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sgr_GrupoNaoContabilizadoGradeDificuldade", DbType="Char(1)")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [DataMember(Order = 8)]
         public System.Nullable<char> sgr_GrupoNaoContabilizadoGradeDificuldade {
             get {
@@ -219,7 +211,6 @@ namespace _zalvaNo {
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sgr_DataPrevistaEntrega", DbType="DateTime")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [DataMember(Order = 9)]
         public System.Nullable<System.DateTime> sgr_DataPrevistaEntrega {
             get {
@@ -238,7 +229,6 @@ namespace _zalvaNo {
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sgr_HoraPrevistaEntrega", DbType="DateTime")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [DataMember(Order = 10)]
         public System.Nullable<System.DateTime> sgr_HoraPrevistaEntrega {
             get {
@@ -255,7 +245,6 @@ namespace _zalvaNo {
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_sgr_CorBotaoServicoGrupo", DbType="NVarChar(50)")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [DataMember(Order = 11)]
         public string sgr_CorBotaoServicoGrupo
         {
@@ -273,7 +262,6 @@ namespace _zalvaNo {
 
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_sgr_CodigoUniversal", DbType = "NVarChar(50)")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [DataMember(Order = 12)]
         public string sgr_CodigoUniversal
         {
@@ -298,7 +286,6 @@ namespace _zalvaNo {
         /// </summary>
         [global::System.Data.Linq.Mapping.AssociationAttribute(Name="ServicoGrupo_Servico", Storage="_Servico", ThisKey="sgr_CodigoEmpresaLoja,sgr_Codigo", OtherKey="svr_CodigoEmpresaLoja,svr_CodigoGrupo")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [DataMember(Order = 13, EmitDefaultValue=false)]
         public EntitySet<Servico> Servico {
             get {
@@ -323,7 +310,6 @@ namespace _zalvaNo {
         /// </summary>
         [global::System.Data.Linq.Mapping.AssociationAttribute(Name="ServicoGrupo_PromocaoServicoGrupoRegra", Storage="_PromocaoServicoGrupoRegra", ThisKey="sgr_CodigoEmpresaLoja,sgr_Codigo", OtherKey="psg_CodigoEmpresaLoja,psg_CodigoGrupoServico")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [DataMember(Order = 14, EmitDefaultValue=false)]
         public EntitySet<PromocaoServicoGrupoRegra> PromocaoServicoGrupoRegra {
             get {
@@ -345,7 +331,6 @@ namespace _zalvaNo {
         /// </summary>
         [global::System.Data.Linq.Mapping.AssociationAttribute(Name="Loja_ServicoGrupo", Storage="_Loja", ThisKey="sgr_CodigoEmpresaLoja", OtherKey="loj_Codigo", IsForeignKey=true)]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public Loja Loja
         {
             get

@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
 using _5NetUtil;
+using _taltaTiaUtil;
 using System.Diagnostics;
 
 namespace _zalvaNo
