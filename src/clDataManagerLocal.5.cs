@@ -61,7 +61,7 @@ namespace _zalvaNo
                         // The join yields one row per matching TicketPeca, so a ticket with
                         // several B2B pieces appears several times in the list.
                         lsTicket = (from t in ManualdcShop.Ticket
-                                    join tp in ManualdcShop.TicketPeca on new { t.tck_CodigoLoja, t.tck_Serie, t.tck_Numero } equals new { tp.tkp_CodigoLoja, tp.tkp_NumeroSerie, tp.tkp_NumeroTicket }
+                                    join tp in ManualdcShop.TicketPeca on new { Loja = t.tck_CodigoLoja, Serie = t.tck_Serie, Numero = t.tck_Numero } equals new { Loja = tp.tkp_CodigoLoja, Serie = tp.tkp_NumeroSerie, Numero = tp.tkp_NumeroTicket }
                                     where (tp.tkp_CodigoFuncionarioB2B != null)
                                     select t).ToList();
                         p_log.Info("They are: '" + lsTicket.Count() + "' tickets with EmployesB2B");

@@ -1,0 +1,66 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Runtime.Serialization;
+
+namespace _zalvaNo
+{
+    /// <summary>
+    /// Row of dbo.FechamentoMes_TipoTicket, one per shop and base date.
+    /// Like FechamentoMes_ClienteNovos, no column is marked IsPrimaryKey, so the DataContext only
+    /// reads this table.
+    /// </summary>
+    [DataContract()]
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.FechamentoMes_TipoTicket")]
+	public class FechamentoMes_TipoTicket
+	{
+		/// <summary>
+		/// Nullable because the column allows NULL; the incremental read filters on .Value in SQL.
+		/// </summary>
+		private System.Nullable<System.DateTime> _fct_DataBase;
+
+		private int _fct_CodigoLoja;
+
+		public FechamentoMes_TipoTicket()
+		{
+		}
+
+        #region Propriedades
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fct_DataBase", DbType="DateTime")]
+        [DataMember(Order = 1)]
+        public System.Nullable<System.DateTime> fct_DataBase
+		{
+			get
+			{
+				return this._fct_DataBase;
+			}
+			set
+			{
+				if ((this._fct_DataBase != value))
+				{
+					this._fct_DataBase = value;
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fct_CodigoLoja", DbType="Int NOT NULL")]
+        [DataMember(Order = 2)]
+        public int fct_CodigoLoja
+		{
+			get
+			{
+				return this._fct_CodigoLoja;
+			}
+			set
+			{
+				if ((this._fct_CodigoLoja != value))
+				{
+					this._fct_CodigoLoja = value;
+				}
+			}
+		}
+
+        #endregion
+	}
+}

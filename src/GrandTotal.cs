@@ -1,0 +1,77 @@
+using System;
+using System.Data;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.ComponentModel;
+
+namespace _zalvaNo
+{
+	/// <summary>
+	/// Row of dbo.GrandTotal, keyed by gtt_ID.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GrandTotal")]
+    [System.Runtime.Serialization.DataContractAttribute]
+	public class GrandTotal : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+        public GrandTotal()
+        {
+            this.Initialize();
+        }
+
+        private System.Guid _gtt_ID;
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_gtt_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public System.Guid gtt_ID
+        {
+            get
+            {
+                return this._gtt_ID;
+            }
+            set
+            {
+                if ((this._gtt_ID != value))
+                {
+                    this.SendPropertyChanging();
+                    this._gtt_ID = value;
+                    this.SendPropertyChanged("gtt_ID");
+                }
+            }
+        }
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+
+        // Called by the constructor and before deserialization.
+        private void Initialize()
+        {
+        }
+
+        // Called by the runtime when the object is being deserialized.
+        [System.Runtime.Serialization.OnDeserializing]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public void OnDeserializing(System.Runtime.Serialization.StreamingContext context)
+        {
+            this.Initialize();
+        }
+	}
+}
