@@ -34,7 +34,7 @@ namespace _zalvaNo
                             // FirstOrDefault runs the query while the context is still open. The
                             // value is copied into cnResult before the using block disposes the
                             // context, so nothing is read lazily after disposal.
-                            var cliente = mycontext.ClienteOutrasLojasFranquia.OrderBy(a => a.col_Codigo).FirstOrDefault();
+                            var cliente = mycontext.ClienteOutrasLojasFranquia.OrderByDescending(a => a.col_Codigo).FirstOrDefault();
                             // When this table is empty the result is 0. No other branch in this
                             // method uses 0 as its empty-table value.
                             if (cliente != null)

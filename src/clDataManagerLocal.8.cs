@@ -98,6 +98,8 @@ namespace _zalvaNo
                                     // inside the catch. That escapes to the outer handler, which
                                     // stops the loop and returns false.
                                     log.Error("Erreur d'insertion CardVerify: " + ((CardVerify)Convert.ChangeType(item, typeof(CardVerify))).cvy_CodigoBarras + " ID: "+ ((CardVerify)Convert.ChangeType(item, typeof(CardVerify))).cvy_ID+" "+ex.Message);
+                                    // A failed insert stays pending in dc and would fail every later SubmitChanges.
+                                    dc.CardVerify.DeleteOnSubmit((CardVerify)Convert.ChangeType(item, typeof(CardVerify)));
                                 }                                
                             }
 
