@@ -35,7 +35,10 @@ namespace System.Data.SqlServerCe
             return sql;
         }
 
-        /// <summary>OUTER APPLY (SELECT COUNT(*) AS [value] FROM ...) AS [tN]: the subquery goes where [tN].[value] is used.</summary>
+        /// <summary>
+        /// OUTER APPLY (SELECT [TOP (n)] expr AS [a], [tM].[b] FROM ...) AS [tN] (LoadWith counts, GroupBy + FirstOrDefault):
+        /// each [tN].[column] used becomes the scalar subquery (SELECT [TOP (n)] expr FROM ...).
+        /// </summary>
         static string InlineOuterApplyCounts(string sql)
         {
             Match apply;
@@ -45,12 +48,32 @@ namespace System.Data.SqlServerCe
                 int close = MatchParen(sql, open);
                 var alias = new Regex(@"\G\s*AS\s*(\[\w+\])", Ci).Match(sql, close + 1);
                 string subquery = sql.Substring(open + 1, close - open - 1).Trim();
-                if (!alias.Success || !Regex.IsMatch(subquery, @"^SELECT\s+COUNT\(\*\)\s+AS\s+\[value\]", Ci))
-                    throw new NotSupportedException("OUTER APPLY other than a COUNT(*) subquery: " + sql);
+                var head = Regex.Match(subquery, @"^SELECT\s+(TOP\s*\(\s*\d+\s*\)\s*)?", Ci);
+                int from = head.Success ? TopLevelFrom(subquery, head.Length) : -1;
+                if (!alias.Success || from < 0)
+                    throw new NotSupportedException("OUTER APPLY other than a scalar subquery: " + sql);
                 sql = sql.Substring(0, apply.Index) + sql.Substring(alias.Index + alias.Length);
-                sql = sql.Replace(alias.Groups[1].Value + ".[value]", "(" + subquery + ")");
+                foreach (string item in SplitTopLevel(subquery.Substring(head.Length, from - head.Length)))
+                {
+                    var named = Regex.Match(item.Trim(), @"^(.*?)(?:\s+AS\s+)?(\[\w+\])$", Ci | RegexOptions.Singleline);
+                    string expr = named.Groups[1].Value.Length == 0 || named.Groups[1].Value.EndsWith(".") ? item.Trim() : named.Groups[1].Value;
+                    sql = sql.Replace(alias.Groups[1].Value + "." + named.Groups[2].Value, "(" + head.Value + expr + " " + subquery.Substring(from) + ")");
+                }
             }
             return sql;
+        }
+
+        static int TopLevelFrom(string s, int start)
+        {
+            int depth = 0;
+            for (int i = start; i < s.Length; i++)
+            {
+                i = Skip(s, i);
+                if (s[i] == '(') depth++;
+                else if (s[i] == ')') depth--;
+                else if (depth == 0 && Regex.IsMatch(s.Substring(i), @"^\sFROM\s", Ci)) return i + 1;
+            }
+            return -1;
         }
 
         /// <summary>SELECT [DISTINCT] TOP (n) ... → SELECT [DISTINCT] ... LIMIT n at the end of that same SELECT.</summary>

@@ -8,10 +8,11 @@ namespace _taltaTiaUtil
     {
         private readonly XmlDocument document = new XmlDocument();
 
-        /// <summary>Loads the file; throws when it is missing or not XML.</summary>
+        /// <summary>Loads the file (a file path, not a URI: on Linux C:/5net/... is relative to the working folder); throws when it is missing or not XML.</summary>
         public NTxml(string p_FileName)
         {
-            document.Load(p_FileName);
+            using (var stream = System.IO.File.OpenRead(p_FileName))
+                document.Load(stream);
         }
 
         /// <summary>The inner text of the first element named p_NodeName, or null when there is none.</summary>
