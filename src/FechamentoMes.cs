@@ -16,8 +16,6 @@ namespace _zalvaNo
 	{
 		private System.DateTime _fcm_DataBase;
 
-		private int _fcm_CodigoLoja;
-
 		public FechamentoMes()
 		{
 		}
@@ -37,23 +35,6 @@ namespace _zalvaNo
 				if ((this._fcm_DataBase != value))
 				{
 					this._fcm_DataBase = value;
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcm_CodigoLoja", DbType="Int NOT NULL")]
-        [DataMember(Order = 2)]
-        public int fcm_CodigoLoja
-		{
-			get
-			{
-				return this._fcm_CodigoLoja;
-			}
-			set
-			{
-				if ((this._fcm_CodigoLoja != value))
-				{
-					this._fcm_CodigoLoja = value;
 				}
 			}
 		}

@@ -16,8 +16,6 @@ namespace _zalvaNo
 	{
 		private System.DateTime _fca_DataBase;
 
-		private int _fca_CodigoLoja;
-
 		public FechamentoMes_ClienteAtivos()
 		{
 		}
@@ -37,23 +35,6 @@ namespace _zalvaNo
 				if ((this._fca_DataBase != value))
 				{
 					this._fca_DataBase = value;
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fca_CodigoLoja", DbType="Int NOT NULL")]
-        [DataMember(Order = 2)]
-        public int fca_CodigoLoja
-		{
-			get
-			{
-				return this._fca_CodigoLoja;
-			}
-			set
-			{
-				if ((this._fca_CodigoLoja != value))
-				{
-					this._fca_CodigoLoja = value;
 				}
 			}
 		}

@@ -19,8 +19,6 @@ namespace _zalvaNo
 		/// </summary>
 		private System.Nullable<System.DateTime> _fcd_DataBase;
 
-		private int _fcd_CodigoLoja;
-
 		public FechamentoMes_Delivery()
 		{
 		}
@@ -40,23 +38,6 @@ namespace _zalvaNo
 				if ((this._fcd_DataBase != value))
 				{
 					this._fcd_DataBase = value;
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcd_CodigoLoja", DbType="Int NOT NULL")]
-        [DataMember(Order = 2)]
-        public int fcd_CodigoLoja
-		{
-			get
-			{
-				return this._fcd_CodigoLoja;
-			}
-			set
-			{
-				if ((this._fcd_CodigoLoja != value))
-				{
-					this._fcd_CodigoLoja = value;
 				}
 			}
 		}

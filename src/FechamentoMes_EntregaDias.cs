@@ -16,8 +16,6 @@ namespace _zalvaNo
 	{
 		private System.DateTime _fce_DataBase;
 
-		private int _fce_CodigoLoja;
-
 		public FechamentoMes_EntregaDias()
 		{
 		}
@@ -37,23 +35,6 @@ namespace _zalvaNo
 				if ((this._fce_DataBase != value))
 				{
 					this._fce_DataBase = value;
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fce_CodigoLoja", DbType="Int NOT NULL")]
-        [DataMember(Order = 2)]
-        public int fce_CodigoLoja
-		{
-			get
-			{
-				return this._fce_CodigoLoja;
-			}
-			set
-			{
-				if ((this._fce_CodigoLoja != value))
-				{
-					this._fce_CodigoLoja = value;
 				}
 			}
 		}

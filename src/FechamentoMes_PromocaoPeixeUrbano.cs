@@ -19,8 +19,6 @@ namespace _zalvaNo
 		/// </summary>
 		private System.Nullable<System.DateTime> _fct_DataBase;
 
-		private int _fct_CodigoLoja;
-
 		public FechamentoMes_PromocaoPeixeUrbano()
 		{
 		}
@@ -40,23 +38,6 @@ namespace _zalvaNo
 				if ((this._fct_DataBase != value))
 				{
 					this._fct_DataBase = value;
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fct_CodigoLoja", DbType="Int NOT NULL")]
-        [DataMember(Order = 2)]
-        public int fct_CodigoLoja
-		{
-			get
-			{
-				return this._fct_CodigoLoja;
-			}
-			set
-			{
-				if ((this._fct_CodigoLoja != value))
-				{
-					this._fct_CodigoLoja = value;
 				}
 			}
 		}

@@ -16,8 +16,6 @@ namespace _zalvaNo
 	{
 		private System.DateTime _fch_DataBase;
 
-		private int _fch_CodigoLoja;
-
 		public FechamentoMes_RecepcaoPorHora()
 		{
 		}
@@ -37,23 +35,6 @@ namespace _zalvaNo
 				if ((this._fch_DataBase != value))
 				{
 					this._fch_DataBase = value;
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fch_CodigoLoja", DbType="Int NOT NULL")]
-        [DataMember(Order = 2)]
-        public int fch_CodigoLoja
-		{
-			get
-			{
-				return this._fch_CodigoLoja;
-			}
-			set
-			{
-				if ((this._fch_CodigoLoja != value))
-				{
-					this._fch_CodigoLoja = value;
 				}
 			}
 		}

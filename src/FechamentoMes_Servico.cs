@@ -19,8 +19,6 @@ namespace _zalvaNo
 		/// </summary>
 		private System.Nullable<System.DateTime> _fcs_DataBase;
 
-		private int _fcs_CodigoLoja;
-
 		public FechamentoMes_Servico()
 		{
 		}
@@ -40,23 +38,6 @@ namespace _zalvaNo
 				if ((this._fcs_DataBase != value))
 				{
 					this._fcs_DataBase = value;
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcs_CodigoLoja", DbType="Int NOT NULL")]
-        [DataMember(Order = 2)]
-        public int fcs_CodigoLoja
-		{
-			get
-			{
-				return this._fcs_CodigoLoja;
-			}
-			set
-			{
-				if ((this._fcs_CodigoLoja != value))
-				{
-					this._fcs_CodigoLoja = value;
 				}
 			}
 		}

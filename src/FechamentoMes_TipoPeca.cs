@@ -19,8 +19,6 @@ namespace _zalvaNo
 		/// </summary>
 		private System.Nullable<System.DateTime> _fcp_DataBase;
 
-		private int _fcp_CodigoLoja;
-
 		public FechamentoMes_TipoPeca()
 		{
 		}
@@ -40,23 +38,6 @@ namespace _zalvaNo
 				if ((this._fcp_DataBase != value))
 				{
 					this._fcp_DataBase = value;
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcp_CodigoLoja", DbType="Int NOT NULL")]
-        [DataMember(Order = 2)]
-        public int fcp_CodigoLoja
-		{
-			get
-			{
-				return this._fcp_CodigoLoja;
-			}
-			set
-			{
-				if ((this._fcp_CodigoLoja != value))
-				{
-					this._fcp_CodigoLoja = value;
 				}
 			}
 		}

@@ -532,13 +532,11 @@ CREATE TABLE [Equipamento] (
 );
 
 CREATE TABLE [FechamentoMes] (
-    [fcm_DataBase] DateTime NOT NULL DEFAULT '1900-01-01 00:00:00',
-    [fcm_CodigoLoja] Int NOT NULL DEFAULT 0
+    [fcm_DataBase] DateTime NOT NULL DEFAULT '1900-01-01 00:00:00'
 );
 
 CREATE TABLE [FechamentoMes_ClienteAtivos] (
-    [fca_DataBase] DateTime NOT NULL DEFAULT '1900-01-01 00:00:00',
-    [fca_CodigoLoja] Int NOT NULL DEFAULT 0
+    [fca_DataBase] DateTime NOT NULL DEFAULT '1900-01-01 00:00:00'
 );
 
 CREATE TABLE [FechamentoMes_ClienteNovos] (
@@ -548,53 +546,43 @@ CREATE TABLE [FechamentoMes_ClienteNovos] (
 );
 
 CREATE TABLE [FechamentoMes_Delivery] (
-    [fcd_DataBase] DateTime,
-    [fcd_CodigoLoja] Int NOT NULL DEFAULT 0
+    [fcd_DataBase] DateTime
 );
 
 CREATE TABLE [FechamentoMes_DescontoEntrega] (
-    [fce_DataBase] DateTime,
-    [fce_CodigoLoja] Int NOT NULL DEFAULT 0
+    [fce_DataBase] DateTime
 );
 
 CREATE TABLE [FechamentoMes_EntregaDias] (
-    [fce_DataBase] DateTime NOT NULL DEFAULT '1900-01-01 00:00:00',
-    [fce_CodigoLoja] Int NOT NULL DEFAULT 0
+    [fce_DataBase] DateTime NOT NULL DEFAULT '1900-01-01 00:00:00'
 );
 
 CREATE TABLE [FechamentoMes_PromocaoPeixeUrbano] (
-    [fct_DataBase] DateTime,
-    [fct_CodigoLoja] Int NOT NULL DEFAULT 0
+    [fct_DataBase] DateTime
 );
 
 CREATE TABLE [FechamentoMes_RecepcaoPorDiaSemana] (
-    [fcs_DataBase] DateTime NOT NULL DEFAULT '1900-01-01 00:00:00',
-    [fcs_CodigoLoja] Int NOT NULL DEFAULT 0
+    [fcs_DataBase] DateTime NOT NULL DEFAULT '1900-01-01 00:00:00'
 );
 
 CREATE TABLE [FechamentoMes_RecepcaoPorHora] (
-    [fch_DataBase] DateTime NOT NULL DEFAULT '1900-01-01 00:00:00',
-    [fch_CodigoLoja] Int NOT NULL DEFAULT 0
+    [fch_DataBase] DateTime NOT NULL DEFAULT '1900-01-01 00:00:00'
 );
 
 CREATE TABLE [FechamentoMes_RecepcaoTipoPagamento] (
-    [fcp_DataBase] DateTime NOT NULL DEFAULT '1900-01-01 00:00:00',
-    [fcp_CodigoLoja] Int NOT NULL DEFAULT 0
+    [fcp_DataBase] DateTime NOT NULL DEFAULT '1900-01-01 00:00:00'
 );
 
 CREATE TABLE [FechamentoMes_Servico] (
-    [fcs_DataBase] DateTime,
-    [fcs_CodigoLoja] Int NOT NULL DEFAULT 0
+    [fcs_DataBase] DateTime
 );
 
 CREATE TABLE [FechamentoMes_TipoPeca] (
-    [fcp_DataBase] DateTime,
-    [fcp_CodigoLoja] Int NOT NULL DEFAULT 0
+    [fcp_DataBase] DateTime
 );
 
 CREATE TABLE [FechamentoMes_TipoTicket] (
-    [fct_DataBase] DateTime,
-    [fct_CodigoLoja] Int NOT NULL DEFAULT 0
+    [fct_DataBase] DateTime
 );
 
 CREATE TABLE [FluxoCaixa] (
