@@ -424,10 +424,10 @@ namespace _zalvaNo
 		}
 		
 		/// <summary>
-		/// The primary key spans four members: fcx_CodigoLoja, fcx_Codigo, this column and
-		/// fcx_NumeroTicket. Both ticket columns are guarded by the single Ticket reference.
+		/// The primary key is fcx_CodigoLoja and fcx_Codigo; this column and fcx_NumeroTicket are
+		/// not part of it. Both ticket columns are guarded by the single Ticket reference.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcx_NumeroSerieTicket", DbType="Int", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcx_NumeroSerieTicket", DbType="Int")]
         [DataMember(Order = 11)]
 		public System.Nullable<int> fcx_NumeroSerieTicket
 		{
@@ -450,7 +450,7 @@ namespace _zalvaNo
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcx_NumeroTicket", DbType="Int", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fcx_NumeroTicket", DbType="Int")]
         [DataMember(Order = 12)]
 		public System.Nullable<int> fcx_NumeroTicket
 		{

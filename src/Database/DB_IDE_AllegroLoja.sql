@@ -635,7 +635,7 @@ CREATE TABLE [FluxoCaixa] (
     [fcx_Observacao2] NVarChar(200),
     [fcx_LancamentoFiscalImpresso] Char(1) NOT NULL DEFAULT ' ',
     [fcx_TypeMiseEnPortefeuille] smallint,
-    PRIMARY KEY ([fcx_CodigoLoja], [fcx_Codigo], [fcx_NumeroSerieTicket], [fcx_NumeroTicket])
+    PRIMARY KEY ([fcx_CodigoLoja], [fcx_Codigo])
 );
 
 CREATE TABLE [FluxoCaixaAPagarEmissao] (
