@@ -43,7 +43,7 @@ namespace _zalvaNo
         /// Storage names the backing field that LINQ to SQL reads and writes directly, skipping the
         /// setter, so renaming a field breaks the mapping.
         /// </summary>
-        [Column(Storage = "_opa_CodigoLoja", DbType = "Int NOT NULL")]
+        [Column(Storage = "_opa_CodigoLoja", DbType = "Int NOT NULL", IsPrimaryKey = true)]
         [DataMember(Order = 1)]
         public int opa_CodigoLoja
         {
@@ -62,7 +62,7 @@ namespace _zalvaNo
             }
         }
 
-        [Column(Storage = "_opa_CodigoOrcamento", DbType = "Int NOT NULL")]
+        [Column(Storage = "_opa_CodigoOrcamento", DbType = "Int NOT NULL", IsPrimaryKey = true)]
         [DataMember(Order = 2)]
         public int opa_CodigoOrcamento
         {
@@ -82,7 +82,7 @@ namespace _zalvaNo
         /// <summary>
         /// SmallInt maps to short, so item numbers must stay within -32768 to 32767.
         /// </summary>
-        [Column(Storage = "_opa_NumeroItem", DbType = "SmallInt NOT NULL")]
+        [Column(Storage = "_opa_NumeroItem", DbType = "SmallInt NOT NULL", IsPrimaryKey = true)]
         [DataMember(Order = 3)]
         public short opa_NumeroItem
         {
@@ -99,7 +99,7 @@ namespace _zalvaNo
             }
         }
 
-        [Column(Storage = "_opa_CodigoPecaAdicional", DbType = "Int NOT NULL")]
+        [Column(Storage = "_opa_CodigoPecaAdicional", DbType = "Int NOT NULL", IsPrimaryKey = true)]
         [DataMember(Order = 4)]
         public int opa_CodigoPecaAdicional
         {

@@ -1221,7 +1221,8 @@ CREATE TABLE [OrcamentoPecaAdicional] (
     [opa_CodigoLoja] Int NOT NULL DEFAULT 0,
     [opa_CodigoOrcamento] Int NOT NULL DEFAULT 0,
     [opa_NumeroItem] SmallInt NOT NULL DEFAULT 0,
-    [opa_CodigoPecaAdicional] Int NOT NULL DEFAULT 0
+    [opa_CodigoPecaAdicional] Int NOT NULL DEFAULT 0,
+    PRIMARY KEY ([opa_CodigoLoja], [opa_CodigoOrcamento], [opa_NumeroItem], [opa_CodigoPecaAdicional])
 );
 
 CREATE TABLE [OrcamentoPecaObservacaoDefeito] (
