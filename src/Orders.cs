@@ -118,11 +118,11 @@ namespace _zalvaNo
                 }
             }
         }
-        private int _ord_IDCountryShop;
+        private System.Nullable<int> _ord_IDCountryShop;
 
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ord_IDCountryShop", DbType="Int NOT NULL")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ord_IDCountryShop", DbType="Int")]
         [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
-        public int ord_IDCountryShop
+        public System.Nullable<int> ord_IDCountryShop
         {
             get
             {
@@ -293,7 +293,7 @@ namespace _zalvaNo
                     }
                     else
                     {
-                        this._ord_IDCountryShop = default(int);
+                        this._ord_IDCountryShop = default(Nullable<int>);
                         this._ord_IDPriceListService = default(Nullable<int>);
                     }
                     this.SendPropertyChanged("TabelaPrecoServico");

@@ -838,15 +838,15 @@ namespace _zalvaNo
                             DataLoadOptions.LoadWith<Orders>(a => a.Orders_Covers);
                             DataLoadOptions.LoadWith<Orders>(a => a.Ticket);
                             DataLoadOptions.LoadWith<Orders>(a => a.Loja);
+                            DataLoadOptions.LoadWith<Orders>(a => a.TabelaPrecoServico);
                             ManualdcShop.LoadOptions = DataLoadOptions;
 
                             List<Orders> lmWaitingCmdList = ManualdcShop.Orders
                                                                     .Where(a => a.ord_NumTicket != null && a.ord_NumSerieTicket != null).ToList<Orders>();
                             foreach (var OneRow in lmWaitingCmdList)
                             {
-                                // TabelaPrecoServico is not in the load options and deferred
-                                // loading is off, so it is set here only when an earlier query on
-                                // this context already attached it.
+                                // TabelaPrecoServico is loaded eagerly with the order, so it is
+                                // null here only when the order has no price row.
                                 if (OneRow != null && OneRow.TabelaPrecoServico != null)
                                 {
                                     // Changes the store code of the loaded price row to

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -214,15 +215,26 @@ namespace _zalvaNo.Tests
         {
             Execute("INSERT INTO Loja (loj_Codigo) VALUES (1)");
             Execute("INSERT INTO Ticket (tck_CodigoLoja, tck_Serie, tck_Numero) VALUES (1, 2, 10)");
-            Execute("INSERT INTO Orders (ord_ID, ord_ShopCodeProduction, ord_NumSerieTicket, ord_NumTicket) VALUES (1, 1, 2, 10), (2, 1, NULL, NULL)");
+            Execute("INSERT INTO TabelaPrecoServico (tps_CodigoEmpresaLoja, tps_Codigo) VALUES (1, 3)");
+            Execute("INSERT INTO Orders (ord_ID, ord_ShopCodeProduction, ord_NumSerieTicket, ord_NumTicket, ord_IDCountryShop, ord_IDPriceListService) " +
+                "VALUES (1, 1, 2, 10, 1, 3), (2, 1, NULL, NULL, NULL, NULL), (3, 1, 2, 10, NULL, NULL)");
             Execute("INSERT INTO Orders_Covers (orcv_ord_ID, orcv_cov_ID) VALUES (1, 5)");
+            clDataManagerLocal.CountryCodeShopDef = 0;
+            Directory.CreateDirectory("C:/5net");
+            File.WriteAllText("C:/5net/Configuracao.xml", "<Configuracao><p_Empresa>55</p_Empresa></Configuracao>");
+            clDataManagerLocal.readConfiguracao_LocalEmpresa();
 
-            Orders order = (Orders)Assert.Single(Select("Orders", null));
+            IList orders = Select("Orders", null);
             clDataManagerLocal.disposeManualDataContext();
 
+            Assert.Equal(new object[] { 1, 3 }, Values(orders, "ord_ID"));
+            Orders order = (Orders)orders[0];
             Assert.Equal(10, order.Ticket.tck_Numero);
             Assert.Equal(1, order.Loja.loj_Codigo);
             Assert.Single(order.Orders_Covers);
+            // The price row carries the country code from the head-office settings, not the local one.
+            Assert.Equal(55, order.TabelaPrecoServico.tps_CodigoEmpresaLoja);
+            Assert.Null(((Orders)orders[1]).TabelaPrecoServico);
         }
 
         [Fact]

@@ -1255,7 +1255,7 @@ CREATE TABLE [Orders] (
     [ord_ShopCodeProduction] Int NOT NULL DEFAULT 0,
     [ord_NumSerieTicket] Int,
     [ord_NumTicket] Int,
-    [ord_IDCountryShop] Int NOT NULL DEFAULT 0,
+    [ord_IDCountryShop] Int,
     [ord_IDPriceListService] Int,
     [ord_DateUpdate] DateTime,
     PRIMARY KEY ([ord_ID])
