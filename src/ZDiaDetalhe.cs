@@ -9,8 +9,8 @@ using System.ComponentModel;
 namespace _zalvaNo
 {
 	/// <summary>
-	/// The key is store plus ZDia sequence. The payment method is not part of it, so LINQ to SQL
-	/// gives one identity to all details with the same store and sequence. zdd_CodigoLoja belongs
+	/// The key is store, ZDia sequence and payment method, so LINQ to SQL gives each detail with
+	/// its own payment method a separate identity. zdd_CodigoLoja belongs
 	/// to both foreign keys, ZDia and FormaPagamento.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.ZDiaDetalhe")]
@@ -79,7 +79,7 @@ namespace _zalvaNo
         }
         private int _zdd_CodigoFormaPagamento;
 
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_zdd_CodigoFormaPagamento", DbType="Int NOT NULL")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_zdd_CodigoFormaPagamento", DbType="Int NOT NULL", IsPrimaryKey=true)]
         [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
         public int zdd_CodigoFormaPagamento
         {

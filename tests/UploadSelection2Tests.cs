@@ -190,7 +190,7 @@ namespace _zalvaNo.Tests
         public void SelectZdia_LoadsTheDaysOfTheListWithTheirDetails()
         {
             Execute("INSERT INTO ZDia (zdi_CodigoLoja, zdi_Sequencia) VALUES (1, 7), (1, 8), (1, 9)");
-            Execute("INSERT INTO ZDiaDetalhe (zdd_CodigoLoja, zdd_SequenciaZDia, zdd_CodigoFormaPagamento, zdd_Valor) VALUES (1, 7, 3, 12.5)");
+            Execute("INSERT INTO ZDiaDetalhe (zdd_CodigoLoja, zdd_SequenciaZDia, zdd_CodigoFormaPagamento, zdd_Valor) VALUES (1, 7, 3, 12.5), (1, 7, 4, 7)");
             Execute("INSERT INTO ZdiaDetalheFormatoContagem (zfc_CodigoLoja, zfc_SequenciaZDia, zfc_CodigoFormatoContagem) VALUES (1, 7, 1), (1, 7, 2), (1, 9, 1)");
 
             var days = clDataManagerLocal.selectZdiaFromMatrix(new List<SincronizacaoMatriz> {
@@ -198,7 +198,7 @@ namespace _zalvaNo.Tests
 
             Assert.True(days != null, LogText());
             Assert.Equal(new short[] { 7, 8 }, days.Select(d => d.zdi_Sequencia));
-            Assert.Equal(12.5m, days[0].ZDiaDetalhe.Single().zdd_Valor);
+            Assert.Equal(new[] { 12.5m, 7m }, days[0].ZDiaDetalhe.OrderBy(z => z.zdd_CodigoFormaPagamento).Select(z => z.zdd_Valor));
             Assert.Equal(new[] { 1, 2 }, days[0].ZdiaDetalheFormatoContagem.Select(z => z.zfc_CodigoFormatoContagem).OrderBy(c => c));
             Assert.Empty(days[1].ZDiaDetalhe);
             Assert.Empty(days[1].ZdiaDetalheFormatoContagem);

@@ -2077,7 +2077,7 @@ CREATE TABLE [ZDiaDetalhe] (
     [zdd_SequenciaZDia] SmallInt NOT NULL,
     [zdd_CodigoFormaPagamento] Int NOT NULL DEFAULT 0,
     [zdd_Valor] Money NOT NULL DEFAULT 0,
-    PRIMARY KEY ([zdd_CodigoLoja], [zdd_SequenciaZDia])
+    PRIMARY KEY ([zdd_CodigoLoja], [zdd_SequenciaZDia], [zdd_CodigoFormaPagamento])
 );
 
 CREATE TABLE [ZdiaDetalheFormatoContagem] (
