@@ -4,7 +4,7 @@ using Xunit;
 
 namespace _zalvaNo.Tests
 {
-    /// <summary>Job 9: customers of this shop and of the other franchise shops.</summary>
+    /// <summary>Customers of this shop and of the other franchise shops.</summary>
     public class CustomerTests : ShopDatabase
     {
         private void Customer(int p_Codigo, string p_ID)

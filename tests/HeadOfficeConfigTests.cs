@@ -6,7 +6,7 @@ using Xunit;
 
 namespace _zalvaNo.Tests
 {
-    /// <summary>Job 10: head-office connection and country code from C:/5net/Configuracao.xml.</summary>
+    /// <summary>Head-office connection and country code from C:/5net/Configuracao.xml.</summary>
     public class HeadOfficeConfigTests : ShopDatabase
     {
         public HeadOfficeConfigTests()

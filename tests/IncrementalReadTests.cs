@@ -7,7 +7,7 @@ using Xunit;
 
 namespace _zalvaNo.Tests
 {
-    /// <summary>Job 6: incremental reads by marker.</summary>
+    /// <summary>Incremental reads by marker.</summary>
     public class IncrementalReadTests : ShopDatabase
     {
         private static readonly DateTime Marker = new DateTime(2024, 1, 31);

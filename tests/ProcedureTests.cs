@@ -4,7 +4,7 @@ using Xunit;
 
 namespace _zalvaNo.Tests
 {
-    /// <summary>Job 11: the procedures of DataSynchroDataContext that only its callers use.</summary>
+    /// <summary>The procedures of DataSynchroDataContext that only its callers use.</summary>
     public class ProcedureTests : ShopDatabase
     {
         private static int ClienteDados(DataSynchroDataContext p_Dc, int p_Codigo, string p_Nome, string p_EMail, DateTime? p_Nascimento, char? p_Sexo, decimal? p_Desconto)

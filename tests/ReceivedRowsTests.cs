@@ -4,7 +4,7 @@ using Xunit;
 
 namespace _zalvaNo.Tests
 {
-    /// <summary>Job 8: rows received from head office.</summary>
+    /// <summary>Rows received from head office.</summary>
     public class ReceivedRowsTests : ShopDatabase
     {
         private long CardCount() { return (long)Scalar("SELECT COUNT(*) FROM CardVerify"); }

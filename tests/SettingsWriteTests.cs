@@ -3,7 +3,7 @@ using Xunit;
 
 namespace _zalvaNo.Tests
 {
-    /// <summary>Job 2: settings, write.</summary>
+    /// <summary>Settings, write.</summary>
     public class SettingsWriteTests : ShopDatabase
     {
         [Fact]

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace _zalvaNo.Tests
 {
-    /// <summary>Job 3: shop health report.</summary>
+    /// <summary>Shop health report.</summary>
     public class ShopHealthTests : ShopDatabase
     {
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace _zalvaNo.Tests
 {
-    /// <summary>Job 1: shop identity and settings, read.</summary>
+    /// <summary>Shop identity and settings, read.</summary>
     public class ShopSettingsTests : ShopDatabase
     {
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace _zalvaNo.Tests
 {
-    /// <summary>Job 4: the sync queue.</summary>
+    /// <summary>The sync queue.</summary>
     public class SyncQueueTests : ShopDatabase
     {
         private const string Queue = "INSERT INTO SincronizacaoMatriz (szm_Prefixo, szm_Codigo, szm_ID) VALUES (@p0, @p1, @p2)";

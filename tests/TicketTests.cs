@@ -4,7 +4,7 @@ using Xunit;
 
 namespace _zalvaNo.Tests
 {
-    /// <summary>Job 7: tickets.</summary>
+    /// <summary>Tickets.</summary>
     public class TicketTests : ShopDatabase
     {
         private void AddTicket(int p_Numero, bool? p_Synchro, int p_Cliente = 7)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace _zalvaNo.Tests
 {
-    /// <summary>Job 5, second half: rows the queue marks for upload.</summary>
+    /// <summary>Rows the queue marks for upload, second half.</summary>
     public class UploadSelection2Tests : ShopDatabase
     {
         private static readonly List<SincronizacaoMatriz> Few = new List<SincronizacaoMatriz> { new SincronizacaoMatriz() };

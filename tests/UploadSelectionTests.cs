@@ -5,7 +5,7 @@ using Xunit;
 
 namespace _zalvaNo.Tests
 {
-    /// <summary>Job 5, first half: the rows the queue marks for upload.</summary>
+    /// <summary>The rows the queue marks for upload, first half.</summary>
     public class UploadSelectionTests : ShopDatabase
     {
         private const string QueueId = "INSERT INTO SincronizacaoMatriz (szm_Prefixo, szm_ID) VALUES (@p0, @p1)";
