@@ -16,13 +16,6 @@ namespace _zalvaNo.Tests
             clDataManagerLocal.CentralServer = "srv\\central";
         }
 
-        private void Configuration(string p_Database, string p_Empresa)
-        {
-            Directory.CreateDirectory("C:/5net");
-            File.WriteAllText("C:/5net/Configuracao.xml",
-                "<Configuracao><p_BancoDadosCentral>" + p_Database + "</p_BancoDadosCentral><p_Empresa>" + p_Empresa + "</p_Empresa></Configuracao>");
-        }
-
         [Fact]
         public void GetCentralConnexionChain_BuildsTheChainWithTheDecryptedPassword()
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -220,8 +219,7 @@ namespace _zalvaNo.Tests
                 "VALUES (1, 1, 2, 10, 1, 3), (2, 1, NULL, NULL, NULL, NULL), (3, 1, 2, 10, NULL, NULL)");
             Execute("INSERT INTO Orders_Covers (orcv_ord_ID, orcv_cov_ID) VALUES (1, 5)");
             clDataManagerLocal.CountryCodeShopDef = 0;
-            Directory.CreateDirectory("C:/5net");
-            File.WriteAllText("C:/5net/Configuracao.xml", "<Configuracao><p_Empresa>55</p_Empresa></Configuracao>");
+            Configuration("DB_Central_BR", "55");
             clDataManagerLocal.readConfiguracao_LocalEmpresa();
 
             IList orders = Select("Orders", null);

@@ -61,6 +61,14 @@ namespace _zalvaNo.Tests
 
         protected string LogText() { return File.ReadAllText(LogFile); }
 
+        /// <summary>Writes the head-office settings file the library reads (C:/5net/Configuracao.xml, relative here).</summary>
+        protected void Configuration(string p_Database, string p_Empresa)
+        {
+            Directory.CreateDirectory("C:/5net");
+            File.WriteAllText("C:/5net/Configuracao.xml",
+                "<Configuracao><p_BancoDadosCentral>" + p_Database + "</p_BancoDadosCentral><p_Empresa>" + p_Empresa + "</p_Empresa></Configuracao>");
+        }
+
         private void Run(string p_Database, string p_Sql, params object[] p_Values)
         {
             using (var connection = Open(p_Database))
