@@ -172,7 +172,7 @@ namespace _zalvaNo
                 {
                     xmlReader = new NTxml(@"C:/5net/Configuracao.xml");
                     s_CountryCodeDataBaseCentral = xmlReader.searchNodes("p_BancoDadosCentral");
-                    connct = "Data Source=" + CentralServer + ";Initial Catalog=" + s_CountryCodeDataBaseCentral + " ;Persist Security Info=True;User ID=sa;Password=CENTRAL_DB_PASSWORD";
+                    connct = "Data Source=" + CentralServer + ";Initial Catalog=" + s_CountryCodeDataBaseCentral + " ;Persist Security Info=True;User ID=" + Properties.Settings.Default.CentralUserID + ";Password=" + Properties.Settings.Default.CentralPassword;
                 }
                 return connct;
             }
@@ -195,7 +195,7 @@ namespace _zalvaNo
                 {
                     xmlReader = new NTxml(@"C:/5net/Configuracao.xml");
                     s_CountryCodeDataBaseCentral = xmlReader.searchNodes("p_BancoDadosCentral");
-                    connct = "Data Source=central-sql.example\\sql5net;Initial Catalog=" + s_CountryCodeDataBaseCentral + " ;Persist Security Info=True;User ID=sa;Password=CENTRAL_DB_PASSWORD";
+                    connct = "Data Source=central-sql.example\\sql5net;Initial Catalog=" + s_CountryCodeDataBaseCentral + " ;Persist Security Info=True;User ID=" + Properties.Settings.Default.CentralUserID + ";Password=" + Properties.Settings.Default.CentralPassword;
                 }
                 return (NTEncryption.Encrypt(connct));
             }

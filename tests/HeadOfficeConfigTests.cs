@@ -34,7 +34,7 @@ namespace _zalvaNo.Tests
             string chain = clDataManagerLocal.ReadCentralConnexionChainNoEncrypt();
             Configuration("DB_Central_FR", "33");
 
-            Assert.Equal("Data Source=srv\\central;Initial Catalog=DB_Central_BR ;Persist Security Info=True;User ID=sa;Password=CENTRAL_DB_PASSWORD", chain);
+            Assert.Equal("Data Source=srv\\central;Initial Catalog=DB_Central_BR ;Persist Security Info=True;User ID=sync_user;Password=sync_pwd", chain);
             Assert.Equal(chain, clDataManagerLocal.ReadCentralConnexionChainNoEncrypt());
             Assert.Equal(chain, new Encryption().Decrypt(clDataManagerLocal.ReadCentralConnexionChain()));
         }
@@ -46,7 +46,7 @@ namespace _zalvaNo.Tests
 
             string chain = new Encryption().Decrypt(clDataManagerLocal.ReadCentralConnexionChain());
 
-            Assert.Equal("Data Source=central-sql.example\\sql5net;Initial Catalog=DB_Central_BR ;Persist Security Info=True;User ID=sa;Password=CENTRAL_DB_PASSWORD", chain);
+            Assert.Equal("Data Source=central-sql.example\\sql5net;Initial Catalog=DB_Central_BR ;Persist Security Info=True;User ID=sync_user;Password=sync_pwd", chain);
         }
 
         [Fact]

@@ -16,8 +16,8 @@ namespace _zalvaNo.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=(local);Initial Catalog=DB_IDE_ClienteOutrasLojasFranquia;Persist Secur" +
-            "ity Info=True;User ID=sa;Password=<password>")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=(local);Initial Catalog=DB_IDE_ClienteOutrasLojasFranquia;Integrated " +
+            "Security=True")]
         public string DB_IDE_ClienteOutrasLojasFranquiaConnectionString {
             get {
                 return ((string)(this["DB_IDE_ClienteOutrasLojasFranquiaConnectionString"]));
@@ -27,11 +27,28 @@ namespace _zalvaNo.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=(local);Initial Catalog=DB_IDE_AllegroLoja;Persist Security Info=True" +
-            ";User ID=sa;Password=<password>")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=(local);Initial Catalog=DB_IDE_AllegroLoja;Integrated Security=True")]
         public string DB_IDE_AllegroLojaConnectionString {
             get {
                 return ((string)(this["DB_IDE_AllegroLojaConnectionString"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string CentralUserID {
+            get {
+                return ((string)(this["CentralUserID"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string CentralPassword {
+            get {
+                return ((string)(this["CentralPassword"]));
             }
         }
     }
